@@ -2,8 +2,6 @@
 #pragma warning disable 1591, 0612
 #region Designer generated code
 
-using pb = global::ProtoBuf;
-using scg = global::System.Collections.Generic;
 namespace S {
   #region Enums
   [global::ProtoBuf.ProtoContract(Name=@"NetworkType")]
